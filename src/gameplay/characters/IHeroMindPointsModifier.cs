@@ -1,0 +1,13 @@
+using UnityEngine;
+namespace com.ixvoto.gameplay.characters
+{
+    /// <summary>
+    /// Return the new mind points; the next phase receives them as currentMindPoints.
+    /// </summary>
+    public interface IHeroMindPointsModifier
+    {
+        //Do not create an implementation of this interface. This should be used only by the utility class when modifying the number of mind points for a hero.
+        //Remember: each phase should have access to the values created by the previous phase.
+        int GetModifiedMindPoints(int updatePhase, int currentMindPoints, GameObject hero);
+    }
+}
